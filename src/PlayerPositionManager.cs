@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class PlayerPositionManager : MonoBehaviour {
+	public static int currentLevel;
+}

@@ -1,19 +1,19 @@
 using UnityEngine;
 
 public class ArrowManager : MonoBehaviour {
- private GameObject destinatoin;
+ private GameObject destination;
 
   void Awake () {
-      destinatoin = GameObject.FindGameObjectWithTag("Destination");
+      destination = GameObject.FindGameObjectWithTag("Destination");
   }
 	
 	// Update is called once per frame
 	void Update () {
 		// A destroyed or missing destination tests false, so search again every frame.
-		if(!destinatoin){
-            destinatoin = GameObject.FindGameObjectWithTag("Destination");
+		if(!destination){
+            destination = GameObject.FindGameObjectWithTag("Destination");
         }else{
-		    transform.LookAt(destinatoin.transform);
+		    transform.LookAt(destination.transform);
         }
 	}
 }
